@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class ConvTrigger : MonoBehaviour
 {
+	public GameObject text1;
+	public GameObject text2;
+
 	 void OnTriggerEnter(Collider c)
 	{
 		text1.SetActive(true);

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class NavMeshController : MonoBehaviour
 {
+	NavMeshAgent agent;
+
 	 void Start ()
 	{
 		agent = GetComponent<NavMeshAgent>();

@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class PianoTrigger : MonoBehaviour
 {
+	public GameObject ps1;
+	public GameObject ps2;
+
 	void OnTriggerEnter(Collider c)
 	{
 		print("enter");
